@@ -78,6 +78,9 @@ namespace Ramco.VW.RT.Web.Core
     /// </summary>
     public class SessionManager : ISessionManager
     {
+        /// <summary>
+        /// The session's one message object.
+        /// </summary>
         public Message MsgManager = new Message();
 
         public IMessage GetMessageObject()

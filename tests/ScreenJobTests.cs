@@ -21,10 +21,9 @@ namespace acmodacinfo_tests
         [Theory, MemberData(nameof(Screens))]
         public void LoadScreen_EveryConstructorStepCompletes(string sScreenName)
         {
-            Host.StartSession();
+            ISessionManager ISManager = Host.StartSession();
             IIlboCallOut ICallOut = (IIlboCallOut)Host.LoadScreen(sScreenName);
             Dictionary<string, object> htContextItems = new Dictionary<string, object>();
-            ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
             IContext ISMContext = null;
 
             Assert.True(ICallOut.Constructor_Start(ref htContextItems));
