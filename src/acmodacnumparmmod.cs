@@ -270,8 +270,7 @@ namespace acmodacinfo_
 			{
 				// The constructor hooks only rethrow and do not report to the session message
 				// list, unlike the other hooks. A failure here leaves no session message.
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -284,8 +283,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -298,8 +296,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -312,8 +309,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -326,8 +322,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -340,8 +335,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -354,8 +348,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -368,8 +361,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -643,8 +635,7 @@ namespace acmodacinfo_
 			try 
 			{
 				// No control is supplied for any id; null is the only value this hook returns.
-				Ramco.VW.RT.Web.Controls.IControl strUserDefinedCode=null;
-				return strUserDefinedCode;
+				return null;
 
 			}
 			catch (Exception exx)
@@ -659,8 +650,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				Ramco.VW.RT.Web.Controls.IControl strUserDefinedCode=null;
-				return strUserDefinedCode;
+				return null;
 
 			}
 			catch (Exception exx)
@@ -675,8 +665,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				Ramco.VW.RT.Web.Controls.IControl strUserDefinedCode=null;
-				return strUserDefinedCode;
+				return null;
 
 			}
 			catch (Exception exx)
@@ -691,8 +680,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				Ramco.VW.RT.Web.Controls.IControl strUserDefinedCode=null;
-				return strUserDefinedCode;
+				return null;
 
 			}
 			catch (Exception exx)
@@ -707,8 +695,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				Ramco.VW.RT.Web.Controls.IControl strUserDefinedCode=null;
-				return strUserDefinedCode;
+				return null;
 
 			}
 			catch (Exception ex)
@@ -723,8 +710,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				Ramco.VW.RT.Web.Controls.IControl strUserDefinedCode=null;
-				return strUserDefinedCode;
+				return null;
 
 			}
 			catch (Exception ex)
@@ -739,8 +725,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				string strUserDefinedCode="";
-				return strUserDefinedCode;
+				return "";
 
 			}
 			catch (Exception exx)
@@ -754,8 +739,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				string strUserDefinedCode="";
-				return strUserDefinedCode;
+				return "";
 
 			}
 			catch (Exception exx)
@@ -769,8 +753,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				string strUserDefinedCode="";
-				return strUserDefinedCode;
+				return "";
 
 			}
 			catch (Exception exx)
@@ -784,8 +767,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				string strUserDefinedCode="";
-				return strUserDefinedCode;
+				return "";
 
 			}
 			catch (Exception exx)
@@ -799,8 +781,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				string strUserDefinedCode="";
-				return strUserDefinedCode;
+				return "";
 
 			}
 			catch (Exception ex)
@@ -814,8 +795,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				string strUserDefinedCode="";
-				return strUserDefinedCode;
+				return "";
 
 			}
 			catch (Exception ex)
@@ -832,8 +812,7 @@ namespace acmodacinfo_
 			{
 				// Returns 1 regardless of link or item. This matches GetDataItemInstances above,
 				// so both paths report a single instance.
-				long strUserDefinedCode=1;
-				return strUserDefinedCode;
+				return 1;
 
 			}
 			catch (Exception exx)
@@ -847,8 +826,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				long strUserDefinedCode=1;
-				return strUserDefinedCode;
+				return 1;
 
 			}
 			catch (Exception exx)
@@ -862,8 +840,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				long strUserDefinedCode=1;
-				return strUserDefinedCode;
+				return 1;
 
 			}
 			catch (Exception exx)
@@ -877,8 +854,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				long strUserDefinedCode=1;
-				return strUserDefinedCode;
+				return 1;
 
 			}
 			catch (Exception exx)
@@ -892,8 +868,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				long strUserDefinedCode=1;
-				return strUserDefinedCode;
+				return 1;
 
 			}
 			catch (Exception ex)
@@ -907,8 +882,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				long strUserDefinedCode=1;
-				return strUserDefinedCode;
+				return 1;
 
 			}
 			catch (Exception ex)
@@ -996,8 +970,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				Ramco.VW.RT.Web.Controls.IGlobalVariable strUserDefinedCode=null;
-				return strUserDefinedCode;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1010,8 +983,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				Ramco.VW.RT.Web.Controls.IGlobalVariable strUserDefinedCode=null;
-				return strUserDefinedCode;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1336,8 +1308,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1351,8 +1322,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1366,8 +1336,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1381,8 +1350,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1396,8 +1364,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1411,8 +1378,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1427,8 +1393,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1442,8 +1407,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1457,8 +1421,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1472,8 +1435,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1487,8 +1449,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1502,8 +1463,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1517,8 +1477,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1532,8 +1491,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1548,8 +1506,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1563,8 +1520,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1578,8 +1534,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1593,8 +1548,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1608,8 +1562,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1623,8 +1576,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1638,8 +1590,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
@@ -1653,8 +1604,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool strUserDefinedCode=true;
-				return strUserDefinedCode;
+				return true;
 
 			}
 			catch (Exception exx)
