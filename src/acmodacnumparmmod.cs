@@ -26,10 +26,9 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				Ramco.VW.RT.Web.Controls.IControl myControl=null;
 				// Null is returned for every control id, so callers get no control object from
 				// this hook.
-				return myControl;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -45,8 +44,7 @@ namespace acmodacinfo_
 			{
 				// Always returns an empty string, so no data item value is supplied for any link,
 				// name or instance.
-				string sReturnValue="";
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception exx)
 			{
@@ -120,8 +118,7 @@ namespace acmodacinfo_
 			{
 				// One instance is reported for every link and data item, whatever the arguments.
 				// Callers reading instances by count will see exactly one.
-				long nDataItemInstances=1;
-				return nDataItemInstances;
+				return 1;
 			}
 			catch (Exception exx)
 			{
@@ -137,8 +134,7 @@ namespace acmodacinfo_
 			{
 				// All three PreProcess steps return true and do no work, so they never stop
 				// processing.
-				bool bServiceResult=true;
-				return bServiceResult;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -152,8 +148,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool bServiceResult=true;
-				return bServiceResult;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -167,8 +162,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool bServiceResult=true;
-				return bServiceResult;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -221,8 +215,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				string sReturnValue="";
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception exx)
 			{
@@ -252,8 +245,7 @@ namespace acmodacinfo_
 				// This returns a boxed true for every context name. GetContextValue_Start and _End
 				// below return null instead, so the two entry points do not agree on the default
 				// value.
-				object returnValue=true;
-				return returnValue;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1621,8 +1613,7 @@ namespace acmodacinfo_
 			{
 				// Null is the neutral result for every context name. Callers must handle null
 				// here, even though GetContextValue above returns true.
-				object returnValue=null;
-				return returnValue;
+				return null;
 
 			}
 			catch (Exception exx)
@@ -1636,8 +1627,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				object returnValue=null;
-				return returnValue;
+				return null;
 
 			}
 			catch (Exception exx)
@@ -1651,8 +1641,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				object returnValue=null;
-				return returnValue;
+				return null;
 
 			}
 			catch (Exception exx)
@@ -1666,8 +1655,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				object returnValue=null;
-				return returnValue;
+				return null;
 
 			}
 			catch (Exception exx)
@@ -1681,8 +1669,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				object returnValue=null;
-				return returnValue;
+				return null;
 
 			}
 			catch (Exception exx)
@@ -1696,8 +1683,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				object returnValue=null;
-				return returnValue;
+				return null;
 
 			}
 			catch (Exception exx)
@@ -1908,8 +1894,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				string sReturnValue="";
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception exx)
 			{
@@ -1922,8 +1907,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				string sReturnValue="";
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception exx)
 			{
@@ -1936,8 +1920,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				string sReturnValue="";
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception exx)
 			{
@@ -1954,8 +1937,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool bServiceResult=true;
-				return bServiceResult;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1968,8 +1950,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool bServiceResult=true;
-				return bServiceResult;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1986,8 +1967,7 @@ namespace acmodacinfo_
 		{
 			try 
 			{
-				bool bServiceResult=true;
-				return bServiceResult;
+				return true;
 			}
 			catch (Exception exx)
 			{
